@@ -1,0 +1,174 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace OMS.Views
+{
+    /// <summary>
+    /// 订单退货主表——列表返回参数
+    /// </summary>
+    public class OmsOrderReturnIndexListOutput
+    {
+        /// <summary>
+        /// ID
+        /// </summary>
+        public long id { get; set; }
+
+        /// <summary>
+        /// 件号
+        /// </summary>
+        public string? returnBillCode { get; set; }
+
+        /// <summary>
+        /// 退货日期
+        /// </summary>
+        public DateTime? returnBillDate { get; set; }
+
+        /// <summary>
+        /// 状态 0-未操作 1-未推送 2-已推送
+        /// </summary>
+        public string? status { get; set; }
+
+        /// <summary>
+        /// 货主ID
+        /// </summary>
+        public long warehouseOwnerId { get; set; }
+
+        /// <summary>
+        /// 货主名称
+        /// </summary>
+        public string? warehouseOwnerName { get; set; }
+
+        /// <summary>
+        /// 店铺ID
+        /// </summary>
+        public long shopId { get; set; }
+
+        /// <summary>
+        /// 店铺名称
+        /// </summary>
+        public string? shopName { get; set; }
+
+        /// <summary>
+        /// 店铺平台ID
+        /// </summary>
+        public long shopPlatformId { get; set; }
+
+        /// <summary>
+        /// 店铺平台名称
+        /// </summary>
+        public string? shopPlatformName { get; set; }
+
+        /// <summary>
+        /// 仓库ID
+        /// </summary>
+        public long warehouseId { get; set; }
+
+        /// <summary>
+        /// 仓库名称
+        /// </summary>
+        public string? warehouseName { get; set; }
+
+        /// <summary>
+        /// 快递公司ID
+        /// </summary>
+        public long expressId { get; set; }
+
+        /// <summary>
+        /// 快递公司名称
+        /// </summary>
+        public string? expressName { get; set; }
+
+        /// <summary>
+        /// 退废编号
+        /// </summary>
+        public string? refundCode { get; set; }
+
+        /// <summary>
+        /// 退货日期
+        /// </summary>
+        public DateTime? refundDate { get; set; }
+
+        /// <summary>
+        /// 退废原因
+        /// </summary>
+        public string? reason { get; set; }
+
+        /// <summary>
+        /// ToCRM Pos '退货单''
+        /// </summary>
+        public long orderId { get; set; }
+
+        /// <summary>
+        /// 订单号
+        /// </summary>
+        public string? orderCode { get; set; }
+
+        /// <summary>
+        /// 运单号
+        /// </summary>
+        public string? mailNo { get; set; }
+
+        /// <summary>
+        /// 收件人
+        /// </summary>
+        public string? shipperName { get; set; }
+
+        /// <summary>
+        /// 收件人手机号
+        /// </summary>
+        public string? shipperMobile { get; set; }
+
+        /// <summary>
+        /// 收件人国家
+        /// </summary>
+        public string? shipperCountry { get; set; }
+
+        /// <summary>
+        /// 收件人省
+        /// </summary>
+        public string? shipperProvince { get; set; }
+
+        /// <summary>
+        /// 收件人市
+        /// </summary>
+        public string? shipperCity { get; set; }
+
+        /// <summary>
+        /// 收件人区
+        /// </summary>
+        public string? shipperCounty { get; set; }
+
+        /// <summary>
+        /// 收件人详细地址
+        /// </summary>
+        public string? shipperAddress { get; set; }
+        /// <summary>
+        /// Text flag for whether the goods were bought from bonded stock.
+        /// </summary>
+        public string? isSourceDeclaration { get; set; }
+        /// <summary>
+        /// Free-form tag on the return bill.
+        /// </summary>
+        public string? billTag { get; set; }
+        /// <summary>
+        /// Bonded inventory number related to the return; null when none is linked.
+        /// </summary>
+        public string? BondInvtNo { get; set; }
+        /// <summary>
+        /// Inventory number related to the return; null when none is linked.
+        /// </summary>
+        public string? InvtNo { get; set; }
+        /// <summary>
+        /// Collection status as text; the query input filters on the same name.
+        /// </summary>
+        public string? CollStatus { get; set; }
+        /// <summary>
+        /// Time of the return receipt from the declaration system; null until a receipt arrives.
+        /// </summary>
+        public DateTime? DeclareReturnTime { get; set; }
+        /// <summary>
+        /// Return receipt status as a number, while the query input takes it as a string, so
+        /// filters must use the numeric text.
+        /// </summary>
+        public int? DeclareReturnStatus { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace OMS.Views;
+///<summary>
+///订单行邮清单商品修改输入
+///</summary>
+public class OrderPostProductUpInput:OrderPostIndexCrInput
+{
+    /// <summary>
+    /// 订单行邮清单商品ID
+    /// </summary>
+    public long id { get; set; }
+}
