@@ -11,7 +11,7 @@ public class SensitiveHelperTests
     [InlineData("110105491231002", "110105491231002")]
     [InlineData("", "")]
     [InlineData(null, null)]
-    public void IdNumber_masks_an_18_character_number_only(string given, string expected)
+    public void IdNumber_masks_an_18_character_number_only(string? given, string? expected)
         => Assert.Equal(expected, SensitiveHelper.IdNumber(given));
 
     [Theory]
@@ -19,7 +19,7 @@ public class SensitiveHelperTests
     [InlineData("0571-8888666", "0571-8888666")]
     [InlineData("", "")]
     [InlineData(null, null)]
-    public void Mobile_masks_an_11_digit_run_only(string given, string expected)
+    public void Mobile_masks_an_11_digit_run_only(string? given, string? expected)
         => Assert.Equal(expected, SensitiveHelper.Mobile(given));
 
     [Theory]
@@ -28,6 +28,6 @@ public class SensitiveHelperTests
     [InlineData("Zhang San", "Zhang San")]
     [InlineData("", "")]
     [InlineData(null, null)]
-    public void RealName_hides_the_first_of_two_or_more_Chinese_characters(string given, string expected)
+    public void RealName_hides_the_first_of_two_or_more_Chinese_characters(string? given, string? expected)
         => Assert.Equal(expected, SensitiveHelper.RealName(given));
 }
