@@ -1,8 +1,8 @@
 namespace OMS.Views;
 ///<summary>
-///订单行邮清单数据修改输入
+///订单行邮清单商品修改输入
 ///</summary>
-public class OrderInventoryProductUpInput : OrderInventoryCrInput
+public class OrderInventoryProductUpInput : OrderInventoryProductCrInput
 {
     /// <summary>
     /// 清单商品子表数据ID

@@ -3,7 +3,7 @@ namespace OMS.Views
     /// <summary>
     /// 订单商品
     /// </summary>
-    public class OrderProductUpInput : OrderIndexCrInput
+    public class OrderProductUpInput : OrderProductCrInput
     {
         /// <summary>
         ///商品主键

@@ -1,10 +1,9 @@
 namespace OMS.Views
 {
     /// <summary>
-    /// Derives from the refund order create shape, not the line shape, so it carries order fields
-    /// plus an id.
+    /// Derives from the refund line create shape, so it carries line fields plus an id.
     /// </summary>
-    public class OrderRefundProductUpInput : OrderRefundIndexCrInput
+    public class OrderRefundProductUpInput : OrderRefundProductCrInput
     {
         public long id { get; set; }
     }

@@ -1,10 +1,9 @@
 namespace OMS.Views
 {
     /// <summary>
-    /// Derives from the plan create shape, not the product shape, so it holds plan fields plus an
-    /// id.
+    /// Derives from the product create shape, so it holds product fields plus an id.
     /// </summary>
-    public class PromoteProductUpInput : PromoteIndexCrInput
+    public class PromoteProductUpInput : PromoteProductCrInput
     {
         public long id { get; set; }
     }

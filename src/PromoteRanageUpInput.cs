@@ -1,9 +1,9 @@
 namespace OMS.Views
 {
     /// <summary>
-    /// Derives from the plan create shape, so it holds plan fields plus an id.
+    /// Derives from the range create shape, so it holds range fields plus an id.
     /// </summary>
-    public class PromoteRanageUpInput : PromoteIndexCrInput
+    public class PromoteRanageUpInput : PromoteRanageCrInput
     {
         public long id { get; set; }
     }

@@ -66,6 +66,15 @@ public class JobTests
         Assert.Equal((42L, "SO1", 9.5m), (order.id, order.orderCode, order.orderAmount));
         Assert.Equal((43L, "EX1"), (exchange.id, exchange.billCode));
         Assert.Null(((OrderExchangeIndexCrInput)exchange).id);
+
+        var inventoryLine = Bind<OrderInventoryProductUpInput>("""{"id":7,"gcode":"G1","qty":2,"price":3.5}""");
+        var postLine = Bind<OrderPostProductUpInput>("""{"id":8,"productName":"Tea","quantity":3,"netWeight":0.5}""");
+        Assert.Equal((7L, "G1", 2m, 3.5m), (inventoryLine.id, inventoryLine.gcode, inventoryLine.qty, inventoryLine.price));
+        Assert.Equal((8L, "Tea", 3m, 0.5m), (postLine.id, postLine.productName, postLine.quantity, postLine.netWeight));
+        Assert.Equal("Tea", Bind<OrderProductUpInput>("""{"productName":"Tea"}""").productName);
+        Assert.Equal("I1", Bind<OrderRefundProductUpInput>("""{"iid":"I1"}""").iid);
+        Assert.Equal(4m, Bind<PromoteProductUpInput>("""{"saleQuantity":4}""").saleQuantity);
+        Assert.Equal(5L, Bind<PromoteRanageUpInput>("""{"shopId":5}""").shopId);
     }
 
     [Fact]
