@@ -7,9 +7,9 @@ using OMS.Views.Print;
 namespace OMS.Views.Tests;
 
 /// <summary>
-/// One test for each job of the library, through its types bound as a service binds them.
+/// What the library does for its callers, through its types bound as a service binds them.
 /// </summary>
-public class JobTests
+public class ViewModelBindingTests
 {
     static readonly JsonSerializerOptions Web = new(JsonSerializerDefaults.Web);
 
@@ -18,7 +18,7 @@ public class JobTests
     static T RoundTrip<T>(T value) => Bind<T>(JsonSerializer.Serialize(value, Web));
 
     [Fact]
-    public void Build_every_query_input_derives_from_PageInputBase()
+    public void Every_paged_query_input_derives_from_PageInputBase()
     {
         var queryInputs = typeof(OrderIndexListOutput).Assembly.GetTypes()
             .Where(t => t.Name.EndsWith("ListQueryInput") || t.Name == nameof(OMSOrderQueryInput))
